@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class CubeIce : MonoBehaviour {
+
+    public bool startCubeCrack = false;
+
+    public void SetStartCubeCrack(bool i)
+    {
+        startCubeCrack=i;
+    }
+}

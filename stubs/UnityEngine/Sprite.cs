@@ -1,0 +1,4 @@
+// Unity engine stand-in.
+namespace UnityEngine;
+
+public class Sprite { }
