@@ -3,16 +3,16 @@ using UnityEngine.UI;
 
 public class ButtonChange : MonoBehaviour
 {
-    public UnityEngine.Sprite MusicOff;
+    public Sprite MusicOff;
     private GameObject Image;
-    private UnityEngine.UI.Button button;
+    private Button button;
     public bool check = false;
 
     // Start is called before the first frame update
     void Start()
     {
         Image = GameObject.Find("ButtonMusic");
-        button=this.GetComponent<UnityEngine.UI.Button>();
+        button=GetComponent<Button>();
     }
 
     // Update is called once per frame
