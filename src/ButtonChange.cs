@@ -4,14 +4,14 @@ using UnityEngine.UI;
 public class ButtonChange : MonoBehaviour
 {
     public Sprite MusicOff;
-    private GameObject Image;
+    private GameObject buttonMusic;
     private Button button;
     public bool check = false;
 
     // Start is called before the first frame update
     void Start()
     {
-        Image = GameObject.Find("ButtonMusic");
+        buttonMusic = GameObject.Find("ButtonMusic");
         button=GetComponent<Button>();
     }
 
