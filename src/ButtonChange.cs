@@ -45,8 +45,8 @@ public class ButtonChange : MonoBehaviour
         }
     }
 
-    public void SetCheck(bool i)
+    public void SetCheck(bool value)
     {
-        check=i;
+        check=value;
     }
 }

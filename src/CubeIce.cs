@@ -4,8 +4,8 @@ public class CubeIce : MonoBehaviour {
 
     public bool startCubeCrack = false;
 
-    public void SetStartCubeCrack(bool i)
+    public void SetStartCubeCrack(bool value)
     {
-        startCubeCrack=i;
+        startCubeCrack=value;
     }
 }
