@@ -2,7 +2,6 @@ using UnityEngine;
 
 public class PrivacyLink : MonoBehaviour
 {
-    public PrivacyLink(){}
     /// <summary>
     /// Called from a tap; opens the privacy page in the browser.
     /// </summary>
